@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what the scripts call, and Frame, its frame loop.
+// Stand-in for the Unity engine; Frame is its frame loop.
 global using Vector3 = System.Numerics.Vector3;
 using System.Collections;
 using System.Reflection;
@@ -12,7 +12,7 @@ public record WaitForSeconds(float seconds);
 public static class Random
 {
     public static float value => System.Random.Shared.NextSingle();
-    public static int Range(int min, int max) => System.Random.Shared.Next(min, max);
+    public static float Range(float min, float max) => min + value * (max - min);
 }
 
 public class Material { public Color color; }

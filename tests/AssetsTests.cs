@@ -14,9 +14,9 @@ public class AssetsTests
     [Fact]
     public void MoverDriftsAlongZ()
     {
-        var mover = new MoveRandom { SpeedZ = 10 };
-        mover.Frame(1);
-        Assert.InRange(mover.transform.position.Z, 7, 12);
+        var mover = new MoveRandom { SpeedZ = 1 };
+        for (int frame = 0; frame < 100; frame++) mover.Frame(1);
+        Assert.Equal(100, mover.transform.position.Z);
     }
 
     [Fact]

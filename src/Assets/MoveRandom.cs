@@ -15,7 +15,7 @@ public class MoveRandom : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        RandomZ = UnityEngine.Random.Range(-3, 3);
+        RandomZ = UnityEngine.Random.Range(-DeltaRandomZ, DeltaRandomZ);
         GetComponent<Transform>().position = GetComponent<Transform>().position + new Vector3(0, 0, SpeedZ + RandomZ);
     }
 }
